@@ -1,0 +1,29 @@
+using UnityEngine;
+
+public partial class cameraControler : MonoBehaviour
+{
+    public float offset = 0.5f;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        moveX = player.transform.position.x;
+        moveY = player.transform.position.z;
+
+        height = player.transform.position.y + offset;
+
+        Quaternion CamAngle = player.transform.rotation;
+        rot = CamAngle;
+        Vector3 position = new Vector3(moveX, height, moveY);
+
+        transform.position = position;
+        transform.rotation = rot;
+        
+    }
+}
