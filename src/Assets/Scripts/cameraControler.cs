@@ -3,6 +3,9 @@ using UnityEngine;
 public partial class cameraControler : MonoBehaviour
 {
     public float offset = 0.5f;
+    public GameObject player;
+    private float moveX, moveY, height;
+    private Quaternion rot;
 
     // Start is called before the first frame update
     void Start()

@@ -6,6 +6,8 @@ public partial class playerControler : MonoBehaviour
     public float speed = 15;
     public float offset = 0.5f;
     private Rigidbody rb;
+    public GameObject cam;
+    private float movementX, movementY, rotationX, rotationY;
     // Start is called before the first frame update
     void Start()
     {
