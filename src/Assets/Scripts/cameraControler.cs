@@ -21,8 +21,7 @@ public partial class cameraControler : MonoBehaviour
 
         height = player.transform.position.y + offset;
 
-        Quaternion CamAngle = player.transform.rotation;
-        rot = CamAngle;
+        rot = player.transform.rotation;
         Vector3 position = new Vector3(moveX, height, moveY);
 
         transform.position = position;
