@@ -4,7 +4,7 @@ public partial class cameraControler : MonoBehaviour
 {
     public float offset = 0.5f;
     public GameObject player;
-    private float moveX, moveY, height;
+    private float moveX, moveZ, height;
     private Quaternion rot;
 
     // Start is called before the first frame update
@@ -17,12 +17,12 @@ public partial class cameraControler : MonoBehaviour
     void Update()
     {
         moveX = player.transform.position.x;
-        moveY = player.transform.position.z;
+        moveZ = player.transform.position.z;
 
         height = player.transform.position.y + offset;
 
         rot = player.transform.rotation;
-        Vector3 position = new Vector3(moveX, height, moveY);
+        Vector3 position = new Vector3(moveX, height, moveZ);
 
         transform.position = position;
         transform.rotation = rot;
